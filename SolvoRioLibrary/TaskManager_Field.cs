@@ -1,0 +1,9 @@
+namespace SolvoRio.Common.TaskUpdate.Entity_FieldName
+{
+	/// <summary>
+	/// A job's task template (STPLHDR).
+	/// </summary>
+	public struct TaskManager_Field
+	{
+	}
+}
