@@ -46,7 +46,7 @@ namespace SolvoRio.Library.DBComponents
 			DataSet dsCheck = new DataSet();
 			foreach (string sTable in sTables)
 			{
-				if (!GetTableRecords("CHECK", "SELECT to_regclass($1) AS NAME", ref dsCheck, sTable)
+				if (!GetTableRecords("CHECK", "SELECT to_regclass($1)::text AS NAME", ref dsCheck, sTable)
 					|| dsCheck.Tables["CHECK"].Rows[0]["NAME"] == DBNull.Value)
 				{
 					return false;

@@ -49,3 +49,9 @@ CREATE TABLE IF NOT EXISTS STPLHDR (TPL_CODE varchar(10), DESCRIPTION varchar(60
 CREATE TABLE IF NOT EXISTS STPLITEM (TPL_CODE varchar(10), ACT_CODE varchar(10));
 CREATE TABLE IF NOT EXISTS TASK (ACT_CODE varchar(10), DESCRIPTION varchar(60));
 CREATE TABLE IF NOT EXISTS JOBTASK (JOB_NO varchar(20), ACT_CODE varchar(10), DONE_DATE timestamp, PRIMARY KEY (JOB_NO, ACT_CODE));
+
+-- The customs job files of the orders (CC_JOBNO is the order's job) and their responses.
+CREATE TABLE IF NOT EXISTS CC_JobFile (CC_JOBNO varchar(20), BranchID varchar(10), Decl_Type varchar(10));
+CREATE TABLE IF NOT EXISTS CC_Response (
+	CC_JobNo varchar(20), COUNTER double precision, MSG_TYPE varchar(10), REGISTED boolean DEFAULT false,
+	AA_REGNO varchar(30), AA_DATE timestamp);

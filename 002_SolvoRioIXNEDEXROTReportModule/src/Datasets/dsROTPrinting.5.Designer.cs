@@ -13,7 +13,6 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule.Datasets {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsROTPrinting : System.Data.DataSet {
 
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class Im_ContStatusListRow : global::System.Data.DataRow {
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
