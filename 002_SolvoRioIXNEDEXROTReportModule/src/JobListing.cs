@@ -604,7 +604,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                 case "IMPORT":
                     this.Text = "Container Collection - Import";
                     break;
-                case "EXPPORT":
+                case "EXPORT":
                     this.Text = "Container Collection - Export";
                     break;
             }
