@@ -4,10 +4,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Text;
 using CrystalDecisions.Shared;
 
 namespace CrystalDecisions.CrystalReports.Engine
@@ -77,22 +75,8 @@ namespace CrystalDecisions.CrystalReports.Engine
 		/// </summary>
 		public string ToText()
 		{
-			StringBuilder sText = new StringBuilder(GetType().Name + Environment.NewLine);
-			foreach (FormulaFieldDefinition oField in DataDefinition.FormulaFields) sText.AppendLine(oField.Name + " = " + oField.Text);
-			foreach (ParameterField oField in ParameterFields) sText.AppendLine(oField.Name + " = " + oField.CurrentValues);
-			if (dsSource != null)
-			{
-				foreach (DataTable dtTable in dsSource.Tables)
-				{
-					sText.AppendLine().AppendLine("[" + dtTable.TableName + "]");
-					foreach (DataRow dRow in dtTable.Rows)
-					{
-						sText.AppendLine(string.Join("; ", dtTable.Columns.Cast<DataColumn>()
-							.Where(c => dRow[c] != DBNull.Value).Select(c => c.ColumnName + "=" + dRow[c])));
-					}
-				}
-			}
-			return sText.ToString();
+			return Stubs.TextReport.Render(GetType().Name, DataDefinition.FormulaFields.Select(f => f.Name + " = " + f.Text)
+				.Concat(ParameterFields.Select(f => f.Name + " = " + f.CurrentValues)), dsSource);
 		}
 
 		/// <summary>
@@ -100,40 +84,14 @@ namespace CrystalDecisions.CrystalReports.Engine
 		/// </summary>
 		public void PrintToPrinter(int nCopies, bool bCollated, int iStartPage, int iEndPage)
 		{
-			PrintDocument oDocument = new PrintDocument();
-			oDocument.PrinterSettings.PrinterName = PrintOptions.PrinterName;
-			oDocument.PrinterSettings.Copies = (short)nCopies;
-			oDocument.PrinterSettings.Collate = bCollated;
+			PrinterSettings oSettings = new PrinterSettings { PrinterName = PrintOptions.PrinterName, Copies = (short)nCopies, Collate = bCollated };
 			if (iStartPage > 0)
 			{
-				oDocument.PrinterSettings.PrintRange = PrintRange.SomePages;
-				oDocument.PrinterSettings.FromPage = iStartPage;
-				oDocument.PrinterSettings.ToPage = iEndPage;
+				oSettings.PrintRange = PrintRange.SomePages;
+				oSettings.FromPage = iStartPage;
+				oSettings.ToPage = iEndPage;
 			}
-			string[] sLines = ToText().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-			int iLine = 0;
-			int iPage = 1;
-			oDocument.PrintPage += delegate(object sender, PrintPageEventArgs e)
-			{
-				using (Font oFont = new Font(FontFamily.GenericMonospace, 9))
-				{
-					int nLines = (int)(e.MarginBounds.Height / oFont.GetHeight(e.Graphics));
-					while (iStartPage > 0 && iPage < iStartPage && iLine < sLines.Length)
-					{
-						iLine += nLines;
-						iPage++;
-					}
-					float fY = e.MarginBounds.Top;
-					for (int i = 0; i < nLines && iLine < sLines.Length; i++, iLine++)
-					{
-						e.Graphics.DrawString(sLines[iLine], oFont, Brushes.Black, e.MarginBounds.Left, fY);
-						fY += oFont.GetHeight(e.Graphics);
-					}
-					e.HasMorePages = iLine < sLines.Length && (iStartPage == 0 || iPage < iEndPage);
-					iPage++;
-				}
-			};
-			oDocument.Print();
+			Stubs.TextReport.Print(ToText(), oSettings);
 		}
 	}
 

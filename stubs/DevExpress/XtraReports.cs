@@ -6,9 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraReports.Parameters;
 
@@ -56,53 +54,19 @@ namespace DevExpress.XtraReports.UI
 		/// </summary>
 		public string ToText()
 		{
-			StringBuilder sText = new StringBuilder(GetType().Name + Environment.NewLine);
-			foreach (Parameter oParameter in Parameters)
-			{
-				sText.AppendLine(oParameter.Name + " = " + oParameter.Value);
-			}
-			DataSet dsSource = DataSource as DataSet;
-			if (dsSource != null)
-			{
-				foreach (DataTable dtTable in dsSource.Tables)
-				{
-					sText.AppendLine().AppendLine("[" + dtTable.TableName + "]");
-					foreach (DataRow dRow in dtTable.Rows)
-					{
-						sText.AppendLine(string.Join("; ", dtTable.Columns.Cast<DataColumn>()
-							.Where(c => dRow[c] != DBNull.Value).Select(c => c.ColumnName + "=" + dRow[c])));
-					}
-				}
-			}
-			return sText.ToString();
+			return Stubs.TextReport.Render(GetType().Name, Parameters.Cast<Parameter>().Select(p => p.Name + " = " + p.Value), DataSource as DataSet);
 		}
 
 		/// <summary>
-		/// Shows the printer dialog, then prints the text to the printer chosen there.
+		/// Shows the printer dialog, then prints the text to the printer and pages chosen there.
 		/// </summary>
 		public void PrintDialog()
 		{
-			PrintDocument oDocument = new PrintDocument();
-			using (PrintDialog oDialog = new PrintDialog { Document = oDocument, AllowSomePages = true })
+			using (PrintDialog oDialog = new PrintDialog { AllowSomePages = true })
 			{
 				if (oDialog.ShowDialog() == DialogResult.OK)
 				{
-					string[] sLines = ToText().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-					int iLine = 0;
-					oDocument.PrintPage += delegate(object sender, PrintPageEventArgs e)
-					{
-						float fY = e.MarginBounds.Top;
-						using (Font oFont = new Font(FontFamily.GenericMonospace, 9))
-						{
-							while (iLine < sLines.Length && fY + oFont.Height < e.MarginBounds.Bottom)
-							{
-								e.Graphics.DrawString(sLines[iLine++], oFont, Brushes.Black, e.MarginBounds.Left, fY);
-								fY += oFont.Height;
-							}
-						}
-						e.HasMorePages = iLine < sLines.Length;
-					};
-					oDocument.Print();
+					Stubs.TextReport.Print(ToText(), oDialog.PrinterSettings);
 				}
 			}
 		}
