@@ -162,10 +162,14 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 			Forms.Get<LookUpEdit>(oForm, "txtVessel").SelectedValue = "V01 - Ever Given";
 			Forms.Get<CheckEdit>(oForm, "chkJobNo").Checked = true;
 			Forms.Get<TextEdit>(oForm, "txtJobNo").Text = "IJ100";
+			Forms.Get<CheckEdit>(oForm, "chkDateRange").Checked = true;
+			Forms.Get<DateEdit>(oForm, "txtDateFrom").DateTime = new System.DateTime(2026, 12, 1);
+			Forms.Get<DateEdit>(oForm, "txtDateTo").DateTime = new System.DateTime(2026, 12, 31);
+			Forms.Get<CheckEdit>(oForm, "chkETA").Checked = true;
 
 			Forms.Click(oForm, "btnOK");
 
-			Assert.Equal(new[] { "V01", "", "", "", "", "IJ100", "", "" }, new[] { Global_Info.Info_1, Global_Info.Info_2, Global_Info.Info_3,
+			Assert.Equal(new[] { "V01", "", "", "", "", "IJ100", "", "12/1/2026-12/31/2026" }, new[] { Global_Info.Info_1, Global_Info.Info_2, Global_Info.Info_3,
 				Global_Info.Info_4, Global_Info.Info_5, Global_Info.Info_6, Global_Info.Info_7, Global_Info.Info_8 });
 			Assert.False(Global_Info.ShowAll);
 		}
