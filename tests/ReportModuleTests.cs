@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CrystalDecisions.Windows.Forms;
@@ -52,6 +53,25 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 			DataSet ds = new DataSet();
 			Database.Open().GetTableRecords("JOBTASK", "SELECT * FROM JOBTASK WHERE ACT_CODE = 'HRMPRI'", ref ds);
 			Assert.Equal("IJ100", ds.Tables["JOBTASK"].Rows[0]["JOB_NO"]);
+		}
+
+		[Fact]
+		public void HeaderRowsCarryTheOrdersContainersPagedTenAPage()
+		{
+			Database.Exec("INSERT INTO ROTHdr_Import (BranchID, Rot_No, Job_No, Open_Date, Haulier, Bill_To, Cont_Operator) VALUES ('KL', 'R102', 'IJ102', now(), 'H01', 'T01', 'MSK')",
+				"INSERT INTO ROTCont (BranchID, Rot_No, Job_No, CT_No, Size) SELECT 'KL', 'R102', 'IJ102', 'CX' || i, '20GP' FROM generate_series(1, 11) i");
+			Form oForm = Forms.Open("ROTReports", "IMPORT");
+			Forms.Tick(oForm, "R102");
+
+			string sReport = Forms.Report(oForm, "PreviewButton");
+			oForm.Close();
+
+			string[] sHeader = sReport.Split(new[] { "[ROTReportHeader]" }, 0)[1].Trim().Split(new[] { "\n\n" }, 0)[0].Split('\n');
+			Assert.Contains("No_Of_Cont = '11'", sReport);
+			Assert.Equal(11, sHeader.Length);
+			Assert.All(sHeader, sRow => Assert.Matches("Job_No=IJ102.*CT_No=CX", sRow));
+			Assert.Equal(10, sHeader.Count(sRow => sRow.Contains("PageNo=1")));
+			Assert.Contains("PageNo=2", sHeader[10]);
 		}
 
 		[Fact]

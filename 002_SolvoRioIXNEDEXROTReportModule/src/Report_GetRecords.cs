@@ -6,18 +6,22 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 	/// <summary>
 	/// Reads one order's report records into dsGet. Each filter is appended as the caller gives
 	/// it: the header is aliased RH, the containers C, the customs job file JF and its responses
-	/// RESP.
+	/// RESP. The header gives one row per container of the order, or one row while it has none.
 	/// </summary>
 	public class Report_GetRecords
 	{
+		private const string HdrContJoin = " LEFT JOIN ROTCont RC ON RC.BranchID = RH.BranchID AND RC.Rot_No = RH.Rot_No AND RC.Job_No = RH.Job_No";
+
 		public bool GetROTReportHdrRecords_Import(DBMethods DBConnect, string sFilter, ref DataSet dsGet)
 		{
-			return DBConnect.GetTableRecords("ROTReportHeader", "SELECT RH.* FROM ROTHdr_Import RH" + sFilter, ref dsGet);
+			return DBConnect.GetTableRecords("ROTReportHeader", "SELECT RH.*, RC.CT_No, RC.Size, RC.Seal_No FROM ROTHdr_Import RH"
+				+ HdrContJoin + sFilter, ref dsGet);
 		}
 
 		public bool GetROTReportHdrRecords_Export(DBMethods DBConnect, string sFilter, ref DataSet dsGet)
 		{
-			return DBConnect.GetTableRecords("ROTReportHeader", "SELECT RH.* FROM ROTHdr_Export RH" + sFilter, ref dsGet);
+			return DBConnect.GetTableRecords("ROTReportHeader", "SELECT RH.*, RC.CT_No, RC.Size, RC.Seal_No FROM ROTHdr_Export RH"
+				+ HdrContJoin + sFilter, ref dsGet);
 		}
 
 		public bool GetROTContReportRecords_Import(DBMethods DBConnect, string sFilter, ref DataSet dsGet)
