@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -71,6 +72,28 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 		{
 			DataGridView oGrid = Get<GridControl>(oForm, "gridListing").MainGrid;
 			oGrid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Rot_No"].Value.ToString() == sRotNo).Cells["SELECT"].Value = true;
+		}
+
+		/// <summary>
+		/// Picks the date as a user does: presses the editor's drop-down button, then the day in
+		/// the calendar it opens.
+		/// </summary>
+		public static void Pick(DevExpress.XtraEditors.DateEdit oEdit, DateTime dDate)
+		{
+			Press(oEdit, new Point(oEdit.Width - 8, oEdit.Height / 2));
+			MonthCalendar oCalendar = (MonthCalendar)typeof(DateTimePicker).GetField("month_calendar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oEdit);
+			Point oDay = Enumerable.Range(0, oCalendar.Width * oCalendar.Height).Select(i => new Point(i % oCalendar.Width, i / oCalendar.Width))
+				.First(p => oCalendar.HitTest(p).HitArea == MonthCalendar.HitArea.Date && oCalendar.HitTest(p).Time == dDate);
+			Press(oCalendar, oDay);
+		}
+
+		private static void Press(Control oControl, Point oPoint)
+		{
+			MouseEventArgs oArgs = new MouseEventArgs(MouseButtons.Left, 1, oPoint.X, oPoint.Y, 0);
+			foreach (string sMethod in new[] { "OnMouseDown", "OnMouseUp" })
+			{
+				typeof(Control).GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oControl, new object[] { oArgs });
+			}
 		}
 
 		public static void Click(Form oForm, string sButton)

@@ -140,6 +140,23 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 		}
 
 		[Fact]
+		public void AutoFilterRowFindsAnOrderByTheStartOfItsJobNo()
+		{
+			Form oForm = Forms.Open("ROTReports", "IMPORT");
+			DevExpress.XtraGrid.GridControl oGrid = Forms.Get<DevExpress.XtraGrid.GridControl>(oForm, "gridListing");
+			oGrid.FilterGrid.Rows[0].Cells["Job_No"].Value = "IJ101";
+			Assert.Equal(new[] { "R101" }, oGrid.MainGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Rot_No"].Value.ToString()));
+			Forms.Tick(oForm, "R101");
+
+			string sReport = Forms.Report(oForm, "PreviewButton");
+			oGrid.FilterGrid.Rows[0].Cells["Job_No"].Value = "";
+			Assert.Equal(2, oGrid.MainGrid.Rows.Count);
+			oForm.Close();
+
+			Assert.StartsWith("SHHaulage", sReport);
+		}
+
+		[Fact]
 		public void DailyReportFindsTheHauliersOrdersAndShowsItsAddress()
 		{
 			Form oForm = Forms.Open("DailyReportListing", "IMPORT");
@@ -186,10 +203,10 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 			Forms.Get<DateEdit>(oForm, "txtDateFrom").DateTime = new System.DateTime(2026, 12, 1);
 			Forms.Get<DateEdit>(oForm, "txtDateTo").DateTime = new System.DateTime(2026, 12, 31);
 			Forms.Get<CheckEdit>(oForm, "chkETA").Checked = true;
-
+			Forms.Pick(Forms.Get<DateEdit>(oForm, "txtETA"), System.DateTime.Today);
 			Forms.Click(oForm, "btnOK");
 
-			Assert.Equal(new[] { "V01", "", "", "", "", "IJ100", "", "12/1/2026-12/31/2026" }, new[] { Global_Info.Info_1, Global_Info.Info_2, Global_Info.Info_3,
+			Assert.Equal(new[] { "V01", "", "", "", System.DateTime.Today.ToString("yyyy-MM-dd 00:00:00"), "IJ100", "", "12/1/2026-12/31/2026" }, new[] { Global_Info.Info_1, Global_Info.Info_2, Global_Info.Info_3,
 				Global_Info.Info_4, Global_Info.Info_5, Global_Info.Info_6, Global_Info.Info_7, Global_Info.Info_8 });
 			Assert.False(Global_Info.ShowAll);
 		}

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -82,7 +83,8 @@ namespace DevExpress.XtraEditors
 	}
 
 	/// <summary>
-	/// A date picker shown as dd/MM/yyyy; EditValue null leaves it empty.
+	/// A date picker shown as dd/MM/yyyy that holds picked dates at midnight; EditValue null leaves it
+	/// empty, and any date picked from its calendar fills it.
 	/// </summary>
 	public class DateEdit : DateTimePicker
 	{
@@ -94,13 +96,19 @@ namespace DevExpress.XtraEditors
 		{
 			Format = DateTimePickerFormat.Custom;
 			CustomFormat = " ";
+			Value = DateTime.Today;
 			ValueChanged += delegate { SetEmpty(false); };
+			// Mono's picker keeps its drop-down calendar in this field and raises no change when the
+			// picked date is the one it holds.
+			FieldInfo oCalendar = typeof(DateTimePicker).GetField("month_calendar", BindingFlags.NonPublic | BindingFlags.Instance);
+			if (oCalendar != null) ((MonthCalendar)oCalendar.GetValue(this)).DateSelected += delegate { SetEmpty(false); };
 		}
 
 		private void SetEmpty(bool bValue)
 		{
 			bEmpty = bValue;
 			CustomFormat = bEmpty ? " " : "dd/MM/yyyy";
+			Invalidate();
 		}
 
 		public object EditValue

@@ -1,11 +1,13 @@
 // Stand-in for DevExpress.XtraGrid: a DataGridView showing the main view's columns bound by
-// FieldName, and a second one below it for the child rows of the current row (the level node's
-// relation).
+// FieldName, a second one below it for the child rows of the current row (the level node's
+// relation), and, with the view's auto filter row, a one-row grid above it under the column
+// headers.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -40,6 +42,7 @@ namespace DevExpress.XtraGrid
 		public BaseView MainView;
 		public readonly DataGridView MainGrid = NewGrid();
 		public readonly DataGridView DetailGrid = NewGrid();
+		public readonly DataGridView FilterGrid = NewGrid();
 		private object oDataSource;
 
 		public GridControl()
@@ -50,6 +53,21 @@ namespace DevExpress.XtraGrid
 			MainGrid.Dock = DockStyle.Fill;
 			Controls.Add(MainGrid);
 			Controls.Add(DetailGrid);
+			FilterGrid.Dock = DockStyle.Top;
+			FilterGrid.ScrollBars = ScrollBars.None;
+			FilterGrid.Visible = false;
+			Controls.Add(FilterGrid);
+			FilterGrid.CellValueChanged += delegate { Filter(); };
+			FilterGrid.EditingControlShowing += delegate(object sender, DataGridViewEditingControlShowingEventArgs e)
+			{
+				e.Control.TextChanged -= CommitFilterText;
+				e.Control.TextChanged += CommitFilterText;
+			};
+			FilterGrid.ColumnWidthChanged += delegate(object sender, DataGridViewColumnEventArgs e) { MainGrid.Columns[e.Column.Index].Width = e.Column.Width; };
+			MainGrid.Scroll += delegate(object sender, ScrollEventArgs e)
+			{
+				if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll) FilterGrid.HorizontalScrollingOffset = e.NewValue;
+			};
 			MainGrid.CurrentCellDirtyStateChanged += delegate
 			{
 				if (MainGrid.IsCurrentCellDirty) MainGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -102,6 +120,7 @@ namespace DevExpress.XtraGrid
 					dtSource.DefaultView.Sort = oSort.Column.FieldName + (oSort.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? " DESC" : "");
 				}
 				MainGrid.DataSource = dtSource == null ? value : dtSource.DefaultView;
+				ShowFilterRow(oView.OptionsView.ShowAutoFilterRow);
 				if (DetailView != null) SetColumns(DetailGrid, DetailView);
 				ShowDetail();
 			}
@@ -122,6 +141,43 @@ namespace DevExpress.XtraGrid
 				if (oColumn.Width > 0) oGridColumn.Width = oColumn.Width;
 				oGrid.Columns.Add(oGridColumn);
 			}
+		}
+
+		/// <summary>
+		/// The filter row takes the main grid's column headers and one empty text cell a column;
+		/// a check column has none.
+		/// </summary>
+		private void ShowFilterRow(bool bShow)
+		{
+			FilterGrid.Visible = bShow;
+			MainGrid.ColumnHeadersVisible = !bShow;
+			FilterGrid.Columns.Clear();
+			if (!bShow) return;
+			foreach (DataGridViewColumn oColumn in MainGrid.Columns)
+			{
+				FilterGrid.Columns.Add(new DataGridViewTextBoxColumn { Name = oColumn.Name, HeaderText = oColumn.HeaderText, Width = oColumn.Width,
+					ReadOnly = oColumn is DataGridViewCheckBoxColumn, SortMode = DataGridViewColumnSortMode.NotSortable });
+			}
+			FilterGrid.Rows.Add();
+			FilterGrid.Height = FilterGrid.ColumnHeadersHeight + FilterGrid.Rows[0].Height + 2;
+			Filter();
+		}
+
+		private void CommitFilterText(object sender, EventArgs e)
+		{
+			FilterGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+		}
+
+		/// <summary>
+		/// Keeps the rows whose value in each filled column begins with the text typed under it.
+		/// </summary>
+		private void Filter()
+		{
+			DataView dvSource = MainGrid.DataSource as DataView;
+			if (dvSource == null || FilterGrid.Rows.Count == 0) return;
+			dvSource.RowFilter = string.Join(" AND ", FilterGrid.Columns.Cast<DataGridViewColumn>()
+				.Select(c => new { c.Name, Text = string.Format("{0}", FilterGrid.Rows[0].Cells[c.Index].Value) }).Where(c => c.Text != "")
+				.Select(c => "CONVERT([" + c.Name + "], 'System.String') LIKE '" + Regex.Replace(c.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]") + "*'"));
 		}
 
 		private void ShowDetail()
