@@ -13,6 +13,17 @@ namespace Stubs
 	internal static class TextReport
 	{
 		/// <summary>
+		/// Makes the box a read-only, scrolling, monospaced viewer of a rendered report.
+		/// </summary>
+		public static void MakeViewer(System.Windows.Forms.TextBox oBox)
+		{
+			oBox.Multiline = true;
+			oBox.ReadOnly = true;
+			oBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+			oBox.Font = new Font(FontFamily.GenericMonospace, 9);
+		}
+
+		/// <summary>
 		/// The report's name, each "field = value" line, then the rows of each table of the data
 		/// source, one line a row.
 		/// </summary>

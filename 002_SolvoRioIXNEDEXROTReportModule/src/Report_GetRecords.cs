@@ -10,18 +10,20 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 	/// </summary>
 	public class Report_GetRecords
 	{
-		private const string HdrContJoin = " LEFT JOIN ROTCont RC ON RC.BranchID = RH.BranchID AND RC.Rot_No = RH.Rot_No AND RC.Job_No = RH.Job_No";
-
 		public bool GetROTReportHdrRecords_Import(DBMethods DBConnect, string sFilter, ref DataSet dsGet)
 		{
-			return DBConnect.GetTableRecords("ROTReportHeader", "SELECT RH.*, RC.CT_No, RC.Size, RC.Seal_No FROM ROTHdr_Import RH"
-				+ HdrContJoin + sFilter, ref dsGet);
+			return GetROTReportHdrRecords(DBConnect, "ROTHdr_Import", sFilter, ref dsGet);
 		}
 
 		public bool GetROTReportHdrRecords_Export(DBMethods DBConnect, string sFilter, ref DataSet dsGet)
 		{
-			return DBConnect.GetTableRecords("ROTReportHeader", "SELECT RH.*, RC.CT_No, RC.Size, RC.Seal_No FROM ROTHdr_Export RH"
-				+ HdrContJoin + sFilter, ref dsGet);
+			return GetROTReportHdrRecords(DBConnect, "ROTHdr_Export", sFilter, ref dsGet);
+		}
+
+		private bool GetROTReportHdrRecords(DBMethods DBConnect, string sHdrTable, string sFilter, ref DataSet dsGet)
+		{
+			return DBConnect.GetTableRecords("ROTReportHeader", "SELECT RH.*, RC.CT_No, RC.Size, RC.Seal_No FROM " + sHdrTable + " RH"
+				+ " LEFT JOIN ROTCont RC ON RC.BranchID = RH.BranchID AND RC.Rot_No = RH.Rot_No AND RC.Job_No = RH.Job_No" + sFilter, ref dsGet);
 		}
 
 		public bool GetROTContReportRecords_Import(DBMethods DBConnect, string sFilter, ref DataSet dsGet)

@@ -1,5 +1,4 @@
 // Stand-in for CrystalDecisions.Windows.Forms: the viewer shows the report's text.
-using System.Drawing;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 
@@ -9,10 +8,7 @@ namespace CrystalDecisions.Windows.Forms
 	{
 		public CrystalReportViewer()
 		{
-			Multiline = true;
-			ReadOnly = true;
-			ScrollBars = ScrollBars.Both;
-			Font = new Font(FontFamily.GenericMonospace, 9);
+			Stubs.TextReport.MakeViewer(this);
 		}
 
 		public object ReportSource

@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.Parameters;
@@ -82,10 +81,7 @@ namespace DevExpress.XtraPrinting.Preview
 	{
 		public DocumentViewer()
 		{
-			Multiline = true;
-			ReadOnly = true;
-			ScrollBars = ScrollBars.Both;
-			Font = new Font(FontFamily.GenericMonospace, 9);
+			Stubs.TextReport.MakeViewer(this);
 		}
 
 		public XtraReports.UI.XtraReport DocumentSource
