@@ -68,10 +68,10 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 			}
 		}
 
-		public static void Tick(Form oForm, string sRotNo)
+		public static void Tick(Form oForm, string sRotNo, bool bTicked = true)
 		{
 			DataGridView oGrid = Get<GridControl>(oForm, "gridListing").MainGrid;
-			oGrid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Rot_No"].Value.ToString() == sRotNo).Cells["SELECT"].Value = true;
+			oGrid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Rot_No"].Value.ToString() == sRotNo).Cells["SELECT"].Value = bTicked;
 		}
 
 		/// <summary>
@@ -102,13 +102,15 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 		}
 
 		/// <summary>
-		/// Clicks the button and returns the text of the report viewer it opens, "" when none opens.
+		/// Clicks the button and returns the text of the report viewer it opens, "" when the form's
+		/// worker ends without opening one.
 		/// </summary>
 		public static string Report(Form oForm, string sButton)
 		{
 			Click(oForm, sButton);
 			Func<Form> oViewer = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ReportViewer || f is DevReportViewer);
-			Pump(() => oViewer() != null, 20000);
+			System.ComponentModel.BackgroundWorker oWorker = Get<System.ComponentModel.BackgroundWorker>(oForm, "bgWorker");
+			Pump(() => oViewer() != null || !oWorker.IsBusy, 20000);
 			if (oViewer() == null) return "";
 			Form oShown = oViewer();
 			string sText = oShown.Controls[0].Text;

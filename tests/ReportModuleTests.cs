@@ -21,9 +21,9 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 				"DELETE FROM Trader", "DELETE FROM BRANCH", "DELETE FROM ContOperator", "DELETE FROM JOBTASK", "DELETE FROM VESSEL",
 				"INSERT INTO VESSEL VALUES ('V01', 'Ever Given')",
 				"INSERT INTO BRANCH VALUES ('KL', 'ROT', 'Solvo KL', '1 Jalan Pelabuhan', 'Port Klang', 'Selangor', '03-1111', '03-2222')",
-				"INSERT INTO TransportCompany VALUES ('H01', 'Alliance Trans', '10 Jalan A', 'Klang', 'Selangor', '03-5555', '03-6666', 'ALLIANCE'),"
-				+ " ('H02', 'SH Haulage', '20 Jalan B', 'Shah Alam', 'Selangor', '03-7777', '03-8888', 'SHHAULAGE')",
-				"INSERT INTO Trader VALUES ('T01', 'Acme Imports', '2', '5 Jalan Niaga', 'Petaling Jaya', 'Selangor', '', '03-9999')",
+				"INSERT INTO TransportCompany VALUES ('H01', 'Alliance Trans', '10 Jalan D''Sara', 'Klang', 'Selangor', '03-5555', '03-6666', 'ALLIANCE'),"
+				+ " ('H02', 'SH Haulage', '20 Jalan B', 'Shah Alam', 'Selangor', '03-7777', '03-8888', 'ShHaulage')",
+				"INSERT INTO Trader VALUES ('T01', 'Acme Imports', '2', '5 Jalan D''Sara', 'Petaling Jaya', 'Selangor', '', '03-9999')",
 				"INSERT INTO ContOperator VALUES ('MSK', 'Maersk Line')",
 				"INSERT INTO ROTHdr_Import (BranchID, Rot_No, Job_No, Open_Date, Haulier, Bill_To, Bill_To_Itself, Cont_Operator) VALUES"
 				+ " ('KL', 'R100', 'IJ100', now(), 'H01', 'T01', false, 'MSK'), ('KL', 'R101', 'IJ101', now(), 'H02', 'T01', true, 'MSK')",
@@ -47,12 +47,37 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 			Assert.Contains("No_Of_Cont = '3'", sReport);
 			Assert.Contains("ContSize20 = '1x20'", sReport);
 			Assert.Contains("ContSize40 = '2x40'", sReport);
-			Assert.Contains("BillTo_Add1 = '5 Jalan Niaga'", sReport);
+			Assert.Contains("BillTo_Add1 = '5 Jalan D''Sara'", sReport);
 			Assert.Contains("Forwarding_Agent = Solvo KL", sReport);
 			Assert.Contains("CT_No=CT3", sReport);
 			DataSet ds = new DataSet();
 			Database.Open().GetTableRecords("JOBTASK", "SELECT * FROM JOBTASK WHERE ACT_CODE = 'HRMPRI'", ref ds);
 			Assert.Equal("IJ100", ds.Tables["JOBTASK"].Rows[0]["JOB_NO"]);
+		}
+
+		[Fact]
+		public void EachRunTakesItsOwnOrdersLayoutAndBillTo()
+		{
+			Database.Exec("INSERT INTO ROTHdr_Import (BranchID, Rot_No, Job_No, Open_Date, Haulier, Bill_To, Cont_Operator) VALUES"
+				+ " ('KL', 'R103', 'IJ103', now(), 'H01', 'T99', 'MSK'), ('KL', 'R104', 'IJ104', now(), 'H09', 'T01', 'MSK')");
+			Form oForm = Forms.Open("ROTReports", "IMPORT");
+			Forms.Tick(oForm, "R100");
+			Forms.Report(oForm, "PreviewButton");
+			Forms.Tick(oForm, "R100", false);
+			Forms.Tick(oForm, "R103");
+			string sReport = Forms.Report(oForm, "PreviewButton");
+			Assert.StartsWith("Alliance_Trans_Form_New", sReport);
+			Assert.Contains("BillTo_Add1 = ''", sReport);
+
+			Forms.Tick(oForm, "R103", false);
+			Forms.Tick(oForm, "R104");
+			Assert.Equal("", Forms.Report(oForm, "PreviewButton"));
+			Assert.Equal("", Forms.LastMessage);
+			Forms.Get<CheckEdit>(oForm, "chkDefault").Checked = true;
+			sReport = Forms.Report(oForm, "PreviewButton");
+			oForm.Close();
+
+			Assert.StartsWith("GM_Logistic", sReport);
 		}
 
 		[Fact]
@@ -125,6 +150,7 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 			Assert.StartsWith("GM_Logistic", sReport);
 			Assert.Contains("CampanyName = 'Solvo KL'", sReport);
 			Assert.Contains("TranNAME = 'Alliance Trans'", sReport);
+			Assert.Contains("TranADDRESS1 = '10 Jalan D''Sara'", sReport);
 
 			Forms.Get<CheckEdit>(oForm, "chkDefault").Checked = false;
 			Forms.Get<DevExpress.XtraGrid.GridControl>(oForm, "gridListing").MainGrid.Rows[0].Cells["SELECT"].Value = false;
@@ -160,21 +186,36 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 		public void DailyReportFindsTheHauliersOrdersAndShowsItsAddress()
 		{
 			Form oForm = Forms.Open("DailyReportListing", "IMPORT");
+			Forms.Click(oForm, "PreviewButton");
+			Assert.Equal("Please select ATLEAST 1 record!", Forms.LastMessage);
 			Forms.Click(oForm, "FindButton");
 			Assert.Equal("Please select the Haulier Company", Forms.LastMessage);
 
 			Forms.Get<LookUpEdit>(oForm, "txtHaulier").SelectedValue = "H01 - Alliance Trans";
+			Forms.Click(oForm, "FindButton");
 			Forms.Click(oForm, "FindButton");
 			DataGridView oGrid = Forms.Get<DevExpress.XtraGrid.GridControl>(oForm, "gridListing").MainGrid;
 			Forms.Pump(() => oGrid.Rows.Count > 0, 10000);
 			Assert.Equal(1, oGrid.Rows.Count);
 			Forms.Tick(oForm, "R100");
 			string sReport = Forms.Report(oForm, "PreviewButton");
-			oForm.Close();
-
 			Assert.StartsWith("Customer_Daily_Activity", sReport);
 			Assert.Contains("Haulier_Name = 'Alliance Trans'", sReport);
-			Assert.Contains("Haulier_Address1 = '10 Jalan A'", sReport);
+			Assert.Contains("Haulier_Address1 = '10 Jalan D''Sara'", sReport);
+
+			// A run whose fetch fails shows nothing and leaves the form usable.
+			Database.Exec("ALTER TABLE CC_Response RENAME TO CC_Response_Off");
+			try
+			{
+				sReport = Forms.Report(oForm, "PreviewButton");
+			}
+			finally
+			{
+				Database.Exec("ALTER TABLE CC_Response_Off RENAME TO CC_Response");
+			}
+			Assert.Equal("", sReport);
+			Assert.True(Forms.Get<Button>(oForm, "PreviewButton").Enabled);
+			oForm.Close();
 		}
 
 		[Fact]

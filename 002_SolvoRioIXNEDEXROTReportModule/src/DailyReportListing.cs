@@ -265,6 +265,8 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
         
         private void FindButton_Click(object sender, EventArgs e)
         {
+            // A click while the worker is still loading or printing is ignored, as closing is.
+            if (bgWorker.IsBusy) return;
             if (txtHaulier.Text == "")
             {
                 MessageBox.Show("Please select the Haulier Company");
@@ -276,7 +278,9 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
         
         private void PreviewButton_Click(object sender, EventArgs e)
         {
-            DataRow[] dr = DBDataset.Tables[Table_ROTHeader].Select("SELECT = 'true'");
+            if (bgWorker.IsBusy) return;
+            // Before the first search there is no listing, and so no ticked order.
+            DataRow[] dr = DBDataset.Tables.Contains(Table_ROTHeader) ? DBDataset.Tables[Table_ROTHeader].Select("SELECT = 'true'") : new DataRow[0];
 
             if (dr.Length > 0)
             {
@@ -293,7 +297,8 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            DataRow[] dr = DBDataset.Tables[Table_ROTHeader].Select("SELECT = 'true'");
+            if (bgWorker.IsBusy) return;
+            DataRow[] dr = DBDataset.Tables.Contains(Table_ROTHeader) ? DBDataset.Tables[Table_ROTHeader].Select("SELECT = 'true'") : new DataRow[0];
 
             if (dr.Length > 0)
             {
@@ -477,14 +482,14 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                 // own report.
                 oRpt = new SolvoRio.IXNEDEX.ROT.ReportModule.Reports.Customer_Daily_Activity();
 
-                // Values are wrapped in single quotes so the formula fields receive string
-                // literals.
-                oRpt.DataDefinition.FormulaFields["Haulier_Name"].Text = "'" + sHaulier_Name + "'";
-                oRpt.DataDefinition.FormulaFields["Haulier_Address1"].Text = "'" + sAddress1 + "'";
-                oRpt.DataDefinition.FormulaFields["Haulier_Address2"].Text = "'" + sAddress2 + "'";
-                oRpt.DataDefinition.FormulaFields["Haulier_Address3"].Text = "'" + sAddress3 + "'";
-                oRpt.DataDefinition.FormulaFields["Haulier_Tel"].Text = "'" + sTel_No + "'";
-                oRpt.DataDefinition.FormulaFields["Haulier_Fax"].Text = "'" + sFax_No + "'";
+                // Values are wrapped in single quotes, with their own quotes doubled, so the formula
+                // fields receive string literals.
+                oRpt.DataDefinition.FormulaFields["Haulier_Name"].Text = "'" + sHaulier_Name.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["Haulier_Address1"].Text = "'" + sAddress1.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["Haulier_Address2"].Text = "'" + sAddress2.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["Haulier_Address3"].Text = "'" + sAddress3.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["Haulier_Tel"].Text = "'" + sTel_No.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["Haulier_Fax"].Text = "'" + sFax_No.Replace("'", "''") + "'";
 
                 oRpt.SetDataSource(dsRecord);
 
@@ -628,7 +633,8 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            switch (e.Result.ToString())
+            // The result of a cancelled run cannot be read; such a run shows nothing.
+            switch (e.Cancelled ? "" : e.Result.ToString())
             {
                 case "LOAD":
                     if (!e.Cancelled)

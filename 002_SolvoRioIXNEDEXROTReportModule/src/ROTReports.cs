@@ -976,6 +976,9 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
             // GetContainerSizeType appends to Container_Type and skips codes already present, so
             // it must start empty on each run or earlier types carry over.
             Container_Type = "";
+            // The bill-to details are cleared too, so an order whose bill-to is not found prints
+            // them blank rather than those of the previous run.
+            sBillTo = sBillTo_Add1 = sBillTo_Add2 = sBillTo_Add3 = sBillTo_Add4 = sBillTo_Tel = "";
             try
             {
                 //Get Bill To
@@ -1022,9 +1025,10 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                 }
                 string sHaulier = dsRecord.Tables[Table_ReportHeader].Rows[0]["Haulier"].ToString();
                 // REPORT_NAME of the order's transport company picks the layout. The
-                // TransportCompany table is the one loaded into DBDataset by LoadLookupTable.
+                // TransportCompany table is the one loaded into DBDataset by LoadLookupTable. A
+                // haulier missing from it has no REPORT_NAME.
                 DataRow[] HaulierRows = DBDataset.Tables[RptTranP].Select("CODE = '" + sHaulier + "'");
-                string Rpt_Name = HaulierRows[0]["REPORT_NAME"].ToString();
+                string Rpt_Name = (HaulierRows.Length > 0) ? HaulierRows[0]["REPORT_NAME"].ToString() : "";
                 // Use Default forces the GM_Logistic layout for any haulier. A failed company
                 // profile load stops the report.
                 if (chkDefault.Checked)
@@ -1164,7 +1168,10 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                         case "SHHAULAGE":
                         case "YINSON":
                             GetContainerSizeType(true);
-                            ShowDevExpressReport(Rpt_Name);
+                            ShowDevExpressReport(Rpt_Name.ToUpper());
+                            return;
+                        // Any other name has no layout, and no report is shown.
+                        default:
                             return;
                     }
                 }
@@ -1173,19 +1180,20 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                 GetContainerSizeType(bShowDevExpReport);
                 AssignPageNo(MaxCountPerPage);
 
-                // Crystal formula text needs a quoted string literal. A count of 3 becomes the
-                // formula '3'. Each layout must define every formula name used here, because the
-                // FormulaFields indexer throws on an unknown name and that is caught below.
+                // Crystal formula text needs a quoted string literal, with quotes in the value
+                // doubled. A count of 3 becomes the formula '3'. Each layout must define every
+                // formula name used here, because the FormulaFields indexer throws on an unknown
+                // name and that is caught below.
                 oRpt.DataDefinition.FormulaFields["No_Of_Cont"].Text = "'" + NoOfCont.ToString() + "'";
                 oRpt.DataDefinition.FormulaFields["ContSize20"].Text = "'" + contSize20 + "'";
                 oRpt.DataDefinition.FormulaFields["ContSize40"].Text = "'" + contSize40 + "'";
                 oRpt.DataDefinition.FormulaFields["ContSize45"].Text = "'" + contSize45 + "'";
 
-                oRpt.DataDefinition.FormulaFields["BillTo_Add1"].Text = "'" + sBillTo_Add1 + "'";
-                oRpt.DataDefinition.FormulaFields["BillTo_Add2"].Text = "'" + sBillTo_Add2 + "'";
-                oRpt.DataDefinition.FormulaFields["BillTo_Add3"].Text = "'" + sBillTo_Add3 + "'";
-                oRpt.DataDefinition.FormulaFields["BillTo_Add4"].Text = "'" + sBillTo_Add4 + "'";
-                oRpt.DataDefinition.FormulaFields["BillTo_Tel"].Text = "'" + sBillTo_Tel + "'";
+                oRpt.DataDefinition.FormulaFields["BillTo_Add1"].Text = "'" + sBillTo_Add1.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["BillTo_Add2"].Text = "'" + sBillTo_Add2.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["BillTo_Add3"].Text = "'" + sBillTo_Add3.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["BillTo_Add4"].Text = "'" + sBillTo_Add4.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["BillTo_Tel"].Text = "'" + sBillTo_Tel.Replace("'", "''") + "'";
 
                 // Export orders go through the PrintDetails dialog and the report binds to the
                 // dataset it returns. Import orders bind dsRecord as is.
@@ -1658,13 +1666,13 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 
                 // These formula names, spelling included, must match the names defined in the
                 // layout.
-                oRpt.DataDefinition.FormulaFields["CampanyName"].Text = "'" + strCompanyName.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyAddress1"].Text = "'" + strAddress1.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyAddress2"].Text = "'" + strAddress2.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyAddress3"].Text = "'" + strAddress3.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyAddress4"].Text = "'" + strAddress4.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyTEL"].Text = "'" + strTELNO.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyFax"].Text = "'" + strFAXNO.ToString() + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyName"].Text = "'" + strCompanyName.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyAddress1"].Text = "'" + strAddress1.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyAddress2"].Text = "'" + strAddress2.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyAddress3"].Text = "'" + strAddress3.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyAddress4"].Text = "'" + strAddress4.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyTEL"].Text = "'" + strTELNO.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyFax"].Text = "'" + strFAXNO.ToString().Replace("'", "''") + "'";
 
                 string TranNAME = "";
                 string TranADDRESS1 = "";
@@ -1696,12 +1704,12 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                     TranFAXNO = Row["FAX_NO"].ToString().Trim();
                 }
 
-                oRpt.DataDefinition.FormulaFields["TranNAME"].Text = "'" + TranNAME.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["TranADDRESS1"].Text = "'" + TranADDRESS1.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["TranADDRESS2"].Text = "'" + TranADDRESS2.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["TranADDRESS3"].Text = "'" + TranADDRESS3.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["TranTELNO"].Text = "'" + TranTELNO.ToString() + "'";
-                oRpt.DataDefinition.FormulaFields["TranFAXNO"].Text = "'" + TranFAXNO.ToString() + "'";
+                oRpt.DataDefinition.FormulaFields["TranNAME"].Text = "'" + TranNAME.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranADDRESS1"].Text = "'" + TranADDRESS1.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranADDRESS2"].Text = "'" + TranADDRESS2.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranADDRESS3"].Text = "'" + TranADDRESS3.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranTELNO"].Text = "'" + TranTELNO.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranFAXNO"].Text = "'" + TranFAXNO.ToString().Replace("'", "''") + "'";
 
                 bTrue = true;
             }
