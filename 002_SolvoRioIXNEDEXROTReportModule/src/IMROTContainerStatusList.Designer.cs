@@ -18,6 +18,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule {
             // 
             this.m_dsIMROTContainerStatusList.DataSetName = "dsROTPrinting";
             this.m_dsIMROTContainerStatusList.Locale = new System.Globalization.CultureInfo("en-US");
+            ((System.ComponentModel.ISupportInitialize)(this.m_dsIMROTContainerStatusList)).EndInit();
         }
         #endregion
     }

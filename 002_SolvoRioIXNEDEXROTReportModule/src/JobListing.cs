@@ -1007,7 +1007,12 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 
         private void bgWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            // A fetch that threw is reported as it was, and no report is shown.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Source + "\n" + e.Error.Message, "Show Report", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (!e.Cancelled)
             { 
                 // RunWorkerCompleted is raised on the thread that started the worker. That is the
                 // UI thread, so the viewer and print dialog open there.

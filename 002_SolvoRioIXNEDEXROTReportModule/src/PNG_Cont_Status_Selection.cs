@@ -147,7 +147,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
             Global_Info.Info_7 = chkContainerNo.Checked ? txtContainerNo.Text.Trim() : "";
             // The range is stored as "from-to" in M/d/yyyy, e.g. 3/5/2024-4/5/2024, whatever
             // dd/MM/yyyy the editors display. From and To are not checked against each other here.
-            Global_Info.Info_8 = chkDateRange.Checked ? string.Format("{0:M/d/yyyy}-{1:M/d/yyyy}", txtDateFrom.DateTime,txtDateTo.DateTime) : "";
+            Global_Info.Info_8 = chkDateRange.Checked ? string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:M/d/yyyy}-{1:M/d/yyyy}", txtDateFrom.DateTime,txtDateTo.DateTime) : "";
 
             // ShowAll is worked out from the stored values, not from chkShowAll. A filter that is
             // ticked but left blank therefore still counts as show-all.

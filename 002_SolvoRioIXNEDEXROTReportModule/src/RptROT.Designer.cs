@@ -18,6 +18,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule {
             // 
             this.m_dsROT.DataSetName = "dsROTPrinting";
             this.m_dsROT.Locale = new System.Globalization.CultureInfo("en-US");
+            ((System.ComponentModel.ISupportInitialize)(this.m_dsROT)).EndInit();
         }
         #endregion
     }
