@@ -153,8 +153,7 @@ namespace SolvoRio.IXNEDEX.ROT.Tests
 			Assert.Contains("TranADDRESS1 = '10 Jalan D''Sara'", sReport);
 
 			Forms.Get<CheckEdit>(oForm, "chkDefault").Checked = false;
-			Forms.Get<DevExpress.XtraGrid.GridControl>(oForm, "gridListing").MainGrid.Rows[0].Cells["SELECT"].Value = false;
-			Forms.Get<DevExpress.XtraGrid.GridControl>(oForm, "gridListing").MainGrid.Rows[1].Cells["SELECT"].Value = false;
+			Forms.Tick(oForm, "R100", false);
 			Forms.Tick(oForm, "R101");
 			sReport = Forms.Report(oForm, "PreviewButton");
 			oForm.Close();
