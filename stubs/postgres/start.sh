@@ -8,7 +8,9 @@ ver=$(ls /usr/lib/postgresql | sort -n | tail -1)
 pg_lsclusters -h | grep -q "^$ver main" || pg_createcluster "$ver" main
 conf=/etc/postgresql/$ver/main/postgresql.conf
 sed -i '/^listen_addresses/d' "$conf" && echo "listen_addresses = '127.0.0.1'" >> "$conf"
-pg_ctlcluster "$ver" main status >/dev/null || pg_ctlcluster "$ver" main start
+# A postmaster.pid or socket lock left by a machine snapshot can name a live pid of another process;
+# a cluster that does not answer on 127.0.0.1 is started afresh.
+pg_isready -q -h 127.0.0.1 || { rm -f "/var/lib/postgresql/$ver/main/postmaster.pid" /var/run/postgresql/.s.PGSQL.5432*; pg_ctlcluster "$ver" main start; }
 as_postgres() { su postgres -c "psql -v ON_ERROR_STOP=1 -qAt $*"; }
 [ "$(as_postgres "-c \"SELECT 1 FROM pg_roles WHERE rolname = 'rot'\"")" = 1 ] ||
   as_postgres "-c \"CREATE ROLE rot LOGIN PASSWORD 'rot'\""
