@@ -320,7 +320,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule.Datasets
 			{
 				XmlSchemaComplexType xmlSchemaComplexType = new XmlSchemaComplexType();
 				XmlSchemaSequence xmlSchemaSequence = new XmlSchemaSequence();
-				dsROTPrinting dsROTPrinting = new dsROTPrinting();
+				dsROTPrinting ds = new dsROTPrinting();
 				XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
 				xmlSchemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
 				xmlSchemaAny.MinOccurs = default(decimal);
@@ -334,14 +334,14 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule.Datasets
 				xmlSchemaSequence.Items.Add(xmlSchemaAny2);
 				XmlSchemaAttribute xmlSchemaAttribute = new XmlSchemaAttribute();
 				xmlSchemaAttribute.Name = "namespace";
-				xmlSchemaAttribute.FixedValue = dsROTPrinting.Namespace;
+				xmlSchemaAttribute.FixedValue = ds.Namespace;
 				xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute);
 				XmlSchemaAttribute xmlSchemaAttribute2 = new XmlSchemaAttribute();
 				xmlSchemaAttribute2.Name = "tableTypeName";
 				xmlSchemaAttribute2.FixedValue = "ROTReportHeaderDataTable";
 				xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute2);
 				xmlSchemaComplexType.Particle = xmlSchemaSequence;
-				XmlSchema schemaSerializable = dsROTPrinting.GetSchemaSerializable();
+				XmlSchema schemaSerializable = ds.GetSchemaSerializable();
 				if (xs.Contains(schemaSerializable.TargetNamespace))
 				{
 					MemoryStream memoryStream = new MemoryStream();
