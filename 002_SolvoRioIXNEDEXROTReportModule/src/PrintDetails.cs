@@ -40,7 +40,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
         /// <summary>
         /// The weight field is editable only while the box is ticked; it starts disabled.
         /// </summary>
-        private void chkCargoDesc_CheckedChanged(object sender, EventArgs e)
+        private void chkGrossWeight_CheckedChanged(object sender, EventArgs e)
         {
             this.txtGrossWeight.Enabled = this.chkGrossWeight.Checked;
         }
@@ -67,37 +67,37 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
             this.chkGrossWeight.Location = new Point(12, 12);
             this.chkGrossWeight.Name = "chkGrossWeight";
             this.chkGrossWeight.Properties.Caption = "checkEdit1";
-            this.chkGrossWeight.Size = new Size(0x13, 0x13);
+            this.chkGrossWeight.Size = new Size(19, 19);
             this.chkGrossWeight.TabIndex = 0;
-            this.chkGrossWeight.CheckedChanged += new EventHandler(this.chkCargoDesc_CheckedChanged);
-            this.labelControl1.Location = new Point(0x25, 15);
+            this.chkGrossWeight.CheckedChanged += new EventHandler(this.chkGrossWeight_CheckedChanged);
+            this.labelControl1.Location = new Point(37, 15);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new Size(0x44, 13);
+            this.labelControl1.Size = new Size(68, 13);
             this.labelControl1.TabIndex = 1;
             this.labelControl1.Text = "GrossWeight :";
             this.txtGrossWeight.Enabled = false;
-            this.txtGrossWeight.Location = new Point(0x6f, 11);
+            this.txtGrossWeight.Location = new Point(111, 11);
             this.txtGrossWeight.Name = "txtGrossWeight";
             this.txtGrossWeight.Properties.Mask.EditMask = "n4";
             this.txtGrossWeight.Properties.Mask.MaskType = MaskType.Numeric;
-            this.txtGrossWeight.Size = new Size(0x7e, 20);
+            this.txtGrossWeight.Size = new Size(126, 20);
             this.txtGrossWeight.TabIndex = 2;
             this.btnOk.DialogResult = DialogResult.OK;
-            this.btnOk.Location = new Point(0x1ce, 12);
+            this.btnOk.Location = new Point(462, 12);
             this.btnOk.Name = "btnOk";
-            this.btnOk.Size = new Size(0x4b, 32);
+            this.btnOk.Size = new Size(75, 32);
             this.btnOk.TabIndex = 3;
             this.btnOk.Text = "OK";
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
-            this.btnCancel.Location = new Point(0x1ce, 50);
+            this.btnCancel.Location = new Point(462, 50);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new Size(0x4b, 32);
+            this.btnCancel.Size = new Size(75, 32);
             this.btnCancel.TabIndex = 4;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x225, 0x5b);
+            base.ClientSize = new Size(549, 91);
             base.Controls.Add(this.btnCancel);
             base.Controls.Add(this.btnOk);
             base.Controls.Add(this.txtGrossWeight);
