@@ -468,7 +468,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                     // the report.
                     if (TabLeDataSet1.Tables["TransportCompany"].Rows.Count > 0)
                     {
-                        DataRow dr = (TabLeDataSet1.Tables["TransportCompany"].Rows[0]);
+                        DataRow dr = TabLeDataSet1.Tables["TransportCompany"].Rows[0];
                         sHaulier_Name = dr["NAME"].ToString().Trim();
                         sAddress1 = dr["ADDRESS1"].ToString().Trim();
                         sAddress2 = dr["ADDRESS2"].ToString().Trim();
@@ -719,13 +719,13 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
             CampanyFax = drHdr["FAX_NO"].ToString();
 
 
-            oRpt.DataDefinition.FormulaFields["CampanyName"].Text = "'" + sCompanyName.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["CampanyAddress1"].Text = "'" + CompanyAdd1.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["CampanyAddress2"].Text = "'" + CompanyAdd2.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["CampanyAddress3"].Text = "'" + CompanyAdd3.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["CampanyAddress4"].Text = "'" + CompanyAdd4.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["CampanyTEL"].Text = "'" + CampanyTEL.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["CampanyFax"].Text = "'" + CampanyFax.ToString() + "'";
+            oRpt.DataDefinition.FormulaFields["CampanyName"].Text = "'" + sCompanyName + "'";
+            oRpt.DataDefinition.FormulaFields["CampanyAddress1"].Text = "'" + CompanyAdd1 + "'";
+            oRpt.DataDefinition.FormulaFields["CampanyAddress2"].Text = "'" + CompanyAdd2 + "'";
+            oRpt.DataDefinition.FormulaFields["CampanyAddress3"].Text = "'" + CompanyAdd3 + "'";
+            oRpt.DataDefinition.FormulaFields["CampanyAddress4"].Text = "'" + CompanyAdd4 + "'";
+            oRpt.DataDefinition.FormulaFields["CampanyTEL"].Text = "'" + CampanyTEL + "'";
+            oRpt.DataDefinition.FormulaFields["CampanyFax"].Text = "'" + CampanyFax + "'";
 
             string TranName;
             string TranAdd1;
@@ -737,14 +737,14 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
             DataRow dr = dsRecord.Tables["ROTReportHeader"].Rows[0];
             string Tran_Cd = dr["Haulier"].ToString();
 
-            sCommand = "SELECT *  FROM " + RptTranP + " where CODE = '" + Tran_Cd.ToString().Replace("'", "''") + "'";
+            sCommand = "SELECT *  FROM " + RptTranP + " where CODE = '" + Tran_Cd.Replace("'", "''") + "'";
 
             if (RefDBConnection.GetTableRecords(RptTranP, sCommand, ref TabLeDataSet1) == false)
             {
                 MessageBox.Show("Fail to open " + RptTranP + " table.", "Error");
             }
 
-            DataRow dr1 = (TabLeDataSet1.Tables[RptTranP].Rows[0]);
+            DataRow dr1 = TabLeDataSet1.Tables[RptTranP].Rows[0];
 
             TranName = dr1["NAME"].ToString();
             TranAdd1 = dr1["ADDRESS1"].ToString();
@@ -753,12 +753,12 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
             TranTEL = dr1["TEL_NO"].ToString();
             TranFax = dr1["FAX_NO"].ToString();
 
-            oRpt.DataDefinition.FormulaFields["TranNAME"].Text = "'" + TranName.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["TranADDRESS1"].Text = "'" + TranAdd1.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["TranADDRESS2"].Text = "'" + TranAdd2.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["TranADDRESS1"].Text = "'" + TranAdd3.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["TranTELNO"].Text = "'" + TranTEL.ToString() + "'";
-            oRpt.DataDefinition.FormulaFields["TranFAXNO"].Text = "'" + TranFax.ToString() + "'";
+            oRpt.DataDefinition.FormulaFields["TranNAME"].Text = "'" + TranName + "'";
+            oRpt.DataDefinition.FormulaFields["TranADDRESS1"].Text = "'" + TranAdd1 + "'";
+            oRpt.DataDefinition.FormulaFields["TranADDRESS2"].Text = "'" + TranAdd2 + "'";
+            oRpt.DataDefinition.FormulaFields["TranADDRESS1"].Text = "'" + TranAdd3 + "'";
+            oRpt.DataDefinition.FormulaFields["TranTELNO"].Text = "'" + TranTEL + "'";
+            oRpt.DataDefinition.FormulaFields["TranFAXNO"].Text = "'" + TranFax + "'";
         }
         #endregion
     }

@@ -631,8 +631,6 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
         #region "Initialization"
         private void LoadLookupTable()
         {
-            string sFilter = "";
-
             // The TransportCompany table goes into the same DBDataset that GetHaulierName reads.
             // It is loaded before the listing so names resolve on first display.
             if (!MasterTable_Class.GetRefTableRecord("TransportCompany", "", MasterTable_Type.MT_COMMON, RefDBConnection, ref DBDataset))

@@ -1014,11 +1014,9 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                     }
                 }
                 //Get Container Operator
-                string tableName6 = "ContOperator";
-                string doSearch6 = "";
-                SolvoRio.IXNEDEX.MasterTable.MasterTable_Class.GetRefTableRecord(tableName6, doSearch6, MasterTable_Type.Function, RefDBConnection, ref DBDataset);
+                SolvoRio.IXNEDEX.MasterTable.MasterTable_Class.GetRefTableRecord("ContOperator", "", MasterTable_Type.Function, RefDBConnection, ref DBDataset);
                 sContOp = dsRecord.Tables[Table_ReportHeader].Rows[0]["Cont_Operator"].ToString();
-                DataRow[] rContOp = DBDataset.Tables[tableName6].Select("CODE = '" + sContOp.Trim() + "'");
+                DataRow[] rContOp = DBDataset.Tables["ContOperator"].Select("CODE = '" + sContOp.Trim() + "'");
                 if (rContOp.Length > 0)
                 {
                     sContOp = rContOp[0]["RETURNVALUE"].ToString();
@@ -1408,9 +1406,8 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
             // empty.
             Container_Type = (Container_Type.Length > 0) ? Container_Type.Remove(Container_Type.Length - 1, 1) : Container_Type;
 
-            foreach (object irow in dsRecord.Tables[Table_ReportHeader].Rows)
+            foreach (DataRow row in dsRecord.Tables[Table_ReportHeader].Rows)
             {
-                DataRow row = (DataRow)irow;
                 row["Bill_To"] = sBillTo;
                 row["Container_Type"] = Container_Type;
                 row["Cont_Operator"] = sContOp;
@@ -1550,9 +1547,8 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
             dsRecord = new DataSet();
             dsGet = new DataSet();
 
-            foreach (object obj in selectedRows)
+            foreach (DataRow row in selectedRows)
             {
-                DataRow row = (DataRow)obj;
                 ROT_NO = row["ROT_NO"].ToString().Trim();
                 JOB_NO = row["JOB_NO"].ToString().Trim();
                 if (GetSelectedRecord(GlobalParameter.BranchID, ROT_NO, JOB_NO, ref dsGet))
@@ -1666,13 +1662,13 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 
                 // These formula names, spelling included, must match the names defined in the
                 // layout.
-                oRpt.DataDefinition.FormulaFields["CampanyName"].Text = "'" + strCompanyName.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyAddress1"].Text = "'" + strAddress1.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyAddress2"].Text = "'" + strAddress2.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyAddress3"].Text = "'" + strAddress3.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyAddress4"].Text = "'" + strAddress4.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyTEL"].Text = "'" + strTELNO.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["CampanyFax"].Text = "'" + strFAXNO.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyName"].Text = "'" + strCompanyName.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyAddress1"].Text = "'" + strAddress1.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyAddress2"].Text = "'" + strAddress2.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyAddress3"].Text = "'" + strAddress3.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyAddress4"].Text = "'" + strAddress4.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyTEL"].Text = "'" + strTELNO.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["CampanyFax"].Text = "'" + strFAXNO.Replace("'", "''") + "'";
 
                 string TranNAME = "";
                 string TranADDRESS1 = "";
@@ -1686,7 +1682,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                 DataRow Row1 = dsRecord.Tables["ROTReportHeader"].Rows[0];
                 InvDebtor = Row1["Haulier"].ToString();
 
-                SQL = "SELECT * FROM " + RptTranP + " WHERE CODE = '" + SqlValue(InvDebtor.ToString()) + "'";
+                SQL = "SELECT * FROM " + RptTranP + " WHERE CODE = '" + SqlValue(InvDebtor) + "'";
                 if (!RefDBConnection.GetTableRecords(RptTranP, SQL, ref TabLeDataSet1))
                 {
                     MessageBox.Show("Fail to open " + RptTranP + " table.", "Error");
@@ -1704,12 +1700,12 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                     TranFAXNO = Row["FAX_NO"].ToString().Trim();
                 }
 
-                oRpt.DataDefinition.FormulaFields["TranNAME"].Text = "'" + TranNAME.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["TranADDRESS1"].Text = "'" + TranADDRESS1.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["TranADDRESS2"].Text = "'" + TranADDRESS2.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["TranADDRESS3"].Text = "'" + TranADDRESS3.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["TranTELNO"].Text = "'" + TranTELNO.ToString().Replace("'", "''") + "'";
-                oRpt.DataDefinition.FormulaFields["TranFAXNO"].Text = "'" + TranFAXNO.ToString().Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranNAME"].Text = "'" + TranNAME.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranADDRESS1"].Text = "'" + TranADDRESS1.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranADDRESS2"].Text = "'" + TranADDRESS2.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranADDRESS3"].Text = "'" + TranADDRESS3.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranTELNO"].Text = "'" + TranTELNO.Replace("'", "''") + "'";
+                oRpt.DataDefinition.FormulaFields["TranFAXNO"].Text = "'" + TranFAXNO.Replace("'", "''") + "'";
 
                 bTrue = true;
             }
