@@ -857,8 +857,6 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 
         private void ShowReport(DataSet dsRecord)
         {
-            bool lTrue = true;
-
             try
             {
                 // An empty header table shows nothing and gives no message.
@@ -873,7 +871,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                     ReportViewer frmViewer = new ReportViewer(oRpt);
                     frmViewer.Show();
                 }
-                else if (bPrint == lTrue)
+                else if (bPrint)
                 {
                     System.Windows.Forms.PrintDialog printDialog1 = new PrintDialog();
                     // Cancelling the printer dialog prints nothing.

@@ -903,9 +903,7 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
 
             // Branch info uses the logged-in branch from GlobalParameter, not the BranchID
             // argument.
-            string GetBranchID = GlobalParameter.BranchID;
-
-            if (!GetReportRecord.GetBranchInfo(DBConnection, GetBranchID, ref dsGet))
+            if (!GetReportRecord.GetBranchInfo(DBConnection, GlobalParameter.BranchID, ref dsGet))
             {
                 return false;
             }
@@ -1677,12 +1675,12 @@ namespace SolvoRio.IXNEDEX.ROT.ReportModule
                 string TranTELNO = "";
                 string TranFAXNO = "";
 
-                string InvDebtor = "";
+                string TranCode = "";
 
                 DataRow Row1 = dsRecord.Tables["ROTReportHeader"].Rows[0];
-                InvDebtor = Row1["Haulier"].ToString();
+                TranCode = Row1["Haulier"].ToString();
 
-                SQL = "SELECT * FROM " + RptTranP + " WHERE CODE = '" + SqlValue(InvDebtor) + "'";
+                SQL = "SELECT * FROM " + RptTranP + " WHERE CODE = '" + SqlValue(TranCode) + "'";
                 if (!RefDBConnection.GetTableRecords(RptTranP, SQL, ref TabLeDataSet1))
                 {
                     MessageBox.Show("Fail to open " + RptTranP + " table.", "Error");
